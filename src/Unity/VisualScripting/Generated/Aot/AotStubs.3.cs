@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	// them.
 	[Preserve]
 	#pragma warning disable CS0219, CS0168
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each stub is named after a scripting type, but the operators are declared on

@@ -14,8 +14,7 @@ using Unity.VisualScripting;
 namespace Unity.VisualScripting.Generated.Aot
 {
 	// AOT dummy methods
-	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		#pragma warning disable 168
 		#pragma warning disable 414
