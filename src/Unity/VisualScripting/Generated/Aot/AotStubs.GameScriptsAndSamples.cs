@@ -699,7 +699,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			// Equality through UnityEngine.Object is kept. The inequality stub for this type is
-			// in AotStubs.3.cs.
+			// in AotStubs.TextMeshProExamples.cs.
 			var result59 = a == b;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> inv59 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
 			// The Invoke call with operands keeps the two-argument call path.

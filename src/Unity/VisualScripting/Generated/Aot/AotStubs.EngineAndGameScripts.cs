@@ -838,7 +838,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
     
         /// <summary>
-        /// This equality stub covers EnemyAI. Its inequality stub is in AotStubs.2.cs.
+        /// This equality stub covers EnemyAI. Its inequality stub is in AotStubs.GameScriptsAndSamples.cs.
         /// </summary>
         [Preserve]
         public static void EnemyAI_op_Equality()
